@@ -577,9 +577,9 @@ namespace BasicTextEditor
                 }
                 else
                 {
-                    // Declining to save clears the text but leaves the window title unchanged.
                     fájlnév = "null";
                     szöveg.Rtf = "";
+                    this.Text = "BasicTextEditor - Mentetlen dokumentum";
                 }      
             }
         }
