@@ -37,7 +37,7 @@ namespace BasicTextEditor.Tests
         // A new user: an empty application-data folder of its own.
         public static void ÚjFelhasználó()
         {
-            string mappa = Path.Combine(Path.GetTempPath(), "bte-" + Guid.NewGuid().ToString("N"));
+            string mappa = ÚjFájl("");
             Directory.CreateDirectory(mappa);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", mappa);
         }
