@@ -38,8 +38,8 @@ namespace BasicTextEditor
                 if (Convert.ToString(element.GetElementsByTagName("file")[0].InnerText) == "üres")
                 {
                     XmlDocument doca = new XmlDocument();
-                    // Only this branch reads cache.ch, which the closing handler creates; on the
-                    // very first run it may not exist yet.
+                    // Only this branch reads cache.ch, which Program.Main creates with the settings
+                    // folder and the closing handler rewrites.
                     doca.Load(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\BasicTextEditor\cache.ch");
                     XmlNodeList elemLista = doca.GetElementsByTagName("file");
                     foreach (XmlNode elema in elemLista)
@@ -263,8 +263,14 @@ namespace BasicTextEditor
             // title.
             szöveg.Rtf = "";
             System.IO.StreamReader sr = new System.IO.StreamReader(imp.FileName);
-            szöveg.Rtf = sr.ReadToEnd();
-            sr.Close();
+            try
+            {
+                szöveg.Rtf = sr.ReadToEnd();
+            }
+            finally
+            {
+                sr.Close();
+            }
             this.Text = "BasicTextEditor - " + imp.FileName;
         }
 
@@ -409,8 +415,10 @@ namespace BasicTextEditor
         private void félkövér_Click(object sender, EventArgs e)
         {
             // SelectionFont is null when the selection spans several fonts, in which case these
-            // toggles throw.
+            // toggles leave the selection as it is.
             Font aktuális = szöveg.SelectionFont;
+            if (aktuális == null)
+                return;
             Font álló;
             if (aktuális.Bold)
             {
@@ -431,6 +439,8 @@ namespace BasicTextEditor
         private void döntött_Click(object sender, EventArgs e)
         {
             Font aktuális = szöveg.SelectionFont;
+            if (aktuális == null)
+                return;
             Font álló;
             if (aktuális.Italic)
             {
@@ -450,6 +460,8 @@ namespace BasicTextEditor
         private void aláhúzott_Click(object sender, EventArgs e)
         {
             Font aktuális = szöveg.SelectionFont;
+            if (aktuális == null)
+                return;
             Font álló;
             if (aktuális.Underline)
             {
@@ -469,6 +481,8 @@ namespace BasicTextEditor
         private void áthúzott_Click(object sender, EventArgs e)
         {
             Font aktuális = szöveg.SelectionFont;
+            if (aktuális == null)
+                return;
             Font álló;
             if (aktuális.Strikeout)
             {
@@ -487,10 +501,13 @@ namespace BasicTextEditor
         }
         private void Szövegre_Click(object sender, EventArgs e)
         {
-            // Convert.ToSingle uses the current culture, so the decimal separator must match it;
-            // empty or non-numeric text throws FormatException.
-            float méret = Convert.ToSingle(méretbox.Text);
-            Font aktuális = szöveg.SelectionFont;
+            // The size is parsed in the current culture, so the decimal separator must match it;
+            // empty, non-numeric or non-positive text leaves the selection as it is.
+            float méret;
+            if (!float.TryParse(méretbox.Text, out méret) || méret <= 0)
+                return;
+            // A selection of several fonts has no SelectionFont; it takes the box's own style.
+            Font aktuális = szöveg.SelectionFont ?? szöveg.Font;
             // The family name comes straight from the combo box text; if Windows lacks that
             // family, Font substitutes a default one.
             szöveg.SelectionFont = new Font(típusok.Text, méret, aktuális.Style);
@@ -565,9 +582,10 @@ namespace BasicTextEditor
                     }
                     else
                     {
-                        // When the save dialog is cancelled the text is still cleared below, so
-                        // the unsaved work is lost.
-                        ment.ShowDialog();
+                        // When the save dialog is cancelled nothing is cleared, so the unsaved
+                        // work stays.
+                        if (ment.ShowDialog() != DialogResult.OK)
+                            return;
                     }
                     // After saving, the editor starts a fresh unnamed document whose close goes to
                     // the cache.

@@ -128,12 +128,12 @@ namespace BasicTextEditor.Tests
                 Assert.Contains("Elmentett sor", Olvas(levél, "body"));
                 Assert.Equal("BasicTextEditor - Mentetlen dokumentum", ablak.Text);
 
-                // an unnamed document goes through the save dialog first
+                // an unnamed document goes through the save dialog first; cancelling it keeps the work
                 Szöveg(ablak).Text = "Névtelen";
                 kérdés = Válaszol(DialogResult.Yes, DialogResult.Cancel);
                 Hív(ablak, "újfájl_Click");
                 Assert.Equal(new[] { Menti, "Save As" }, kérdés());
-                Assert.Equal("", Szöveg(ablak).Text);
+                Assert.Equal("Névtelen", Szöveg(ablak).Text);
             });
         }
 
@@ -407,6 +407,15 @@ namespace BasicTextEditor.Tests
                 szöveg.Select(2, 0);
                 Assert.Equal("20", Mező<ToolStripTextBox>(ablak, "méretbox").Text);
                 Assert.Equal(szöveg.SelectionFont.Name, Mező<ToolStripComboBox>(ablak, "típusok").Text);
+
+                // an empty or non-positive size leaves the selection as it is
+                szöveg.SelectAll();
+                foreach (string rossz in new[] { "", "0" })
+                {
+                    Mező<ToolStripTextBox>(ablak, "méretbox").Text = rossz;
+                    Hív(ablak, "Szövegre_Click");
+                }
+                Assert.Equal(20f, szöveg.SelectionFont.Size);
             });
         }
 
