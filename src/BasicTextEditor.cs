@@ -35,7 +35,7 @@ namespace BasicTextEditor
                 XmlElement element = (XmlElement)elem;
                 // "üres" in the file element means no document to reopen, so the cached unsaved
                 // work is restored instead.
-                if (Convert.ToString(element.GetElementsByTagName("file")[0].InnerText) == "üres")
+                if (element.GetElementsByTagName("file")[0].InnerText == "üres")
                 {
                     XmlDocument doca = new XmlDocument();
                     // Only this branch reads cache.ch, which Program.Main creates with the settings
@@ -45,10 +45,10 @@ namespace BasicTextEditor
                     foreach (XmlNode elema in elemLista)
                     {
                         XmlElement elementa = (XmlElement)elema;
-                        cím.Text = Convert.ToString(elementa.GetElementsByTagName("cím")[0].InnerText);
-                        ftulajnév = Convert.ToString(elementa.GetElementsByTagName("név")[0].InnerText);
-                        ftulajemail = Convert.ToString(elementa.GetElementsByTagName("email")[0].InnerText);
-                        ftulajhonlap = Convert.ToString(elementa.GetElementsByTagName("honlap")[0].InnerText);
+                        cím.Text = elementa.GetElementsByTagName("cím")[0].InnerText;
+                        ftulajnév = elementa.GetElementsByTagName("név")[0].InnerText;
+                        ftulajemail = elementa.GetElementsByTagName("email")[0].InnerText;
+                        ftulajhonlap = elementa.GetElementsByTagName("honlap")[0].InnerText;
                         // The body element holds the whole RTF as escaped text, so InnerText
                         // yields the RTF markup that was written with WriteString.
                         szöveg.Rtf = elementa.GetElementsByTagName("body")[0].InnerText;
@@ -61,20 +61,20 @@ namespace BasicTextEditor
                     // Entity and DTD resolution is switched off for document files chosen by path,
                     // since their content comes from outside the application folder.
                     doca.XmlResolver = null;
-                    doca.Load(Convert.ToString(element.GetElementsByTagName("file")[0].InnerText));
+                    doca.Load(element.GetElementsByTagName("file")[0].InnerText);
                     XmlNodeList elemLista = doca.GetElementsByTagName("file");
                     foreach (XmlNode elema in elemLista)
                     {
                         XmlElement elementa = (XmlElement)elema;
-                        cím.Text = Convert.ToString(elementa.GetElementsByTagName("cím")[0].InnerText);
-                        ftulajnév = Convert.ToString(elementa.GetElementsByTagName("név")[0].InnerText);
-                        ftulajemail = Convert.ToString(elementa.GetElementsByTagName("email")[0].InnerText);
-                        ftulajhonlap = Convert.ToString(elementa.GetElementsByTagName("honlap")[0].InnerText);
+                        cím.Text = elementa.GetElementsByTagName("cím")[0].InnerText;
+                        ftulajnév = elementa.GetElementsByTagName("név")[0].InnerText;
+                        ftulajemail = elementa.GetElementsByTagName("email")[0].InnerText;
+                        ftulajhonlap = elementa.GetElementsByTagName("honlap")[0].InnerText;
                         szöveg.Rtf = elementa.GetElementsByTagName("body")[0].InnerText;
                         // Only here and in the open and save dialogs does fájlnév get a real path;
                         // the cache branch above leaves it "null" so the restored text is treated
                         // as unsaved.
-                        fájlnév = Convert.ToString(element.GetElementsByTagName("file")[0].InnerText); 
+                        fájlnév = element.GetElementsByTagName("file")[0].InnerText; 
                         this.Text = "BasicTextEditor - " + ftulajnév + ": " + cím.Text + " - " + fájlnév;
                     }                
                 }
@@ -205,10 +205,10 @@ namespace BasicTextEditor
             foreach (XmlNode elem in elemList)
             {
                 XmlElement element = (XmlElement)elem;
-                cím.Text = Convert.ToString(element.GetElementsByTagName("cím")[0].InnerText);
-                ftulajnév = Convert.ToString(element.GetElementsByTagName("név")[0].InnerText);
-                ftulajemail = Convert.ToString(element.GetElementsByTagName("email")[0].InnerText);
-                ftulajhonlap = Convert.ToString(element.GetElementsByTagName("honlap")[0].InnerText);
+                cím.Text = element.GetElementsByTagName("cím")[0].InnerText;
+                ftulajnév = element.GetElementsByTagName("név")[0].InnerText;
+                ftulajemail = element.GetElementsByTagName("email")[0].InnerText;
+                ftulajhonlap = element.GetElementsByTagName("honlap")[0].InnerText;
                 szöveg.Rtf = element.GetElementsByTagName("body")[0].InnerText;
                 fájlnév = nyit.FileName;
                 this.Text = "BasicTextEditor - " + ftulajnév + ": " + cím.Text + " - " + nyit.FileName;
@@ -224,9 +224,9 @@ namespace BasicTextEditor
             foreach (XmlNode elem in elemList)
             {
                 XmlElement element = (XmlElement)elem;
-                ftulajnév = Convert.ToString(element.GetElementsByTagName("név")[0].InnerText);
-                ftulajemail = Convert.ToString(element.GetElementsByTagName("email")[0].InnerText);
-                ftulajhonlap = Convert.ToString(element.GetElementsByTagName("honlap")[0].InnerText);
+                ftulajnév = element.GetElementsByTagName("név")[0].InnerText;
+                ftulajemail = element.GetElementsByTagName("email")[0].InnerText;
+                ftulajhonlap = element.GetElementsByTagName("honlap")[0].InnerText;
             }
 
             // The file is written before fájlnév changes, so if writing throws the form still
@@ -531,7 +531,7 @@ namespace BasicTextEditor
             if (szöveg.SelectionLength <= 1)
             {
                 méretbox.Text = szöveg.SelectionFont.Size.ToString();
-                típusok.Text = szöveg.SelectionFont.Name.ToString();
+                típusok.Text = szöveg.SelectionFont.Name;
             }
         }
         private void szöveg_TextChanged(object sender, EventArgs e)

@@ -18,9 +18,9 @@ namespace BasicTextEditor
             foreach (XmlNode elem in elemList)
             {
                 XmlElement element = (XmlElement)elem;
-                névbox.Text = Convert.ToString(element.GetElementsByTagName("név")[0].InnerText);
-                emailbox.Text = Convert.ToString(element.GetElementsByTagName("email")[0].InnerText);
-                honlapbox.Text = Convert.ToString(element.GetElementsByTagName("honlap")[0].InnerText);
+                névbox.Text = element.GetElementsByTagName("név")[0].InnerText;
+                emailbox.Text = element.GetElementsByTagName("email")[0].InnerText;
+                honlapbox.Text = element.GetElementsByTagName("honlap")[0].InnerText;
             }
         }
         private void mentés_Click(object sender, EventArgs e)
