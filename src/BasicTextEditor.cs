@@ -176,10 +176,9 @@ namespace BasicTextEditor
         {
             try
             {
-                string path = kepdialog.FileName;
                 // Image.FromFile keeps the file open while the image lives; the image is not
                 // disposed here.
-                Image img = Image.FromFile(path);
+                Image img = Image.FromFile(kepdialog.FileName);
                 // The picture is placed on the clipboard because the RichTextBox inserts images
                 // only by pasting, so this replaces whatever the user had copied.
                 Clipboard.SetDataObject(img);
@@ -419,21 +418,21 @@ namespace BasicTextEditor
             Font aktuális = szöveg.SelectionFont;
             if (aktuális == null)
                 return;
-            Font álló;
+            Font új;
             if (aktuális.Bold)
             {
                 // Masking off one flag keeps the other styles, e.g. Bold|Italic becomes Italic.
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style & ~FontStyle.Bold);
             }
             else
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style | FontStyle.Bold);
             }
-            szöveg.SelectionFont = álló;
+            szöveg.SelectionFont = új;
             szöveg.Focus();
         }
         private void döntött_Click(object sender, EventArgs e)
@@ -441,20 +440,20 @@ namespace BasicTextEditor
             Font aktuális = szöveg.SelectionFont;
             if (aktuális == null)
                 return;
-            Font álló;
+            Font új;
             if (aktuális.Italic)
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style & ~FontStyle.Italic);
             }
             else
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style | FontStyle.Italic);
             }
-            szöveg.SelectionFont = álló;
+            szöveg.SelectionFont = új;
             szöveg.Focus();
         }
         private void aláhúzott_Click(object sender, EventArgs e)
@@ -462,20 +461,20 @@ namespace BasicTextEditor
             Font aktuális = szöveg.SelectionFont;
             if (aktuális == null)
                 return;
-            Font álló;
+            Font új;
             if (aktuális.Underline)
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style & ~FontStyle.Underline);
             }
             else
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style | FontStyle.Underline);
             }
-            szöveg.SelectionFont = álló;
+            szöveg.SelectionFont = új;
             szöveg.Focus();
         }
         private void áthúzott_Click(object sender, EventArgs e)
@@ -483,20 +482,20 @@ namespace BasicTextEditor
             Font aktuális = szöveg.SelectionFont;
             if (aktuális == null)
                 return;
-            Font álló;
+            Font új;
             if (aktuális.Strikeout)
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style & ~FontStyle.Strikeout);
             }
             else
             {
-                álló = new Font(
+                új = new Font(
                             aktuális,
                             aktuális.Style | FontStyle.Strikeout);
             }
-            szöveg.SelectionFont = álló;
+            szöveg.SelectionFont = új;
             szöveg.Focus();
         }
         private void Szövegre_Click(object sender, EventArgs e)
