@@ -8,7 +8,7 @@ using static BasicTextEditor.Tests.Segéd;
 
 namespace BasicTextEditor.Tests
 {
-    // One test a job of ../shared/JOBS.md, in its order, then the rules those jobs rest on.
+    // One test for each job the editor offers, then the rules those jobs rest on.
     public class MunkákTeszt
     {
         const string Menti = "Kívánja menteni munkáját?";
